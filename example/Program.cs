@@ -5,8 +5,7 @@ using UnityEngine;
 // Curvy's part: a control point of a spline, with its metadata.
 var spline = new CurvySpline();
 var cp = new CurvySplineSegment();
-ICurvyMetadata metadata = new SplineRefMetadata { Spline = spline, CP = cp, Options = "start" };
-var meta = (SplineRefMetadata)metadata;
+var meta = new SplineRefMetadata { Spline = spline, CP = cp, Options = "start" };
 Console.WriteLine($"SplineRefMetadata: {meta.Spline == spline} {meta.CP == cp} {meta.Options}");
 
 // The game's scripts' part: one of each data type.
